@@ -16,8 +16,7 @@ namespace cat
 
         static void Proc(TextReader tr)
         {
-            // WriteLine adds a trailing newline the input may not have had.
-            Console.WriteLine(tr.ReadToEnd());
+            Console.Write(tr.ReadToEnd());
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace SipServer
+{
+    class User
+    {
+    }
+}
